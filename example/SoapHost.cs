@@ -41,15 +41,13 @@ namespace Mercury.LR.NETService.Example {
                 throw new InvalidOperationException("The request has no element in a SOAP Body.");
             }
             MethodInfo method = typeof(LoyaltyPointsService).GetMethods().FirstOrDefault(m => m.Name == call.LocalName
-                && m.GetCustomAttribute<SoapDocumentMethodAttribute>() != null
-                && m.GetCustomAttribute<SoapDocumentMethodAttribute>().RequestNamespace == call.NamespaceURI);
+                && m.GetCustomAttribute<SoapDocumentMethodAttribute>()?.RequestNamespace == call.NamespaceURI);
             if (method == null) {
                 throw new InvalidOperationException("No web method " + call.LocalName + " in namespace " + call.NamespaceURI + ".");
             }
             XmlReflectionMember[] members = method.GetParameters().Select(p => new XmlReflectionMember {
                 MemberName = p.Name, MemberType = p.ParameterType, XmlAttributes = new XmlAttributes(p)}).ToArray();
-            XmlMembersMapping mapping = new XmlReflectionImporter().ImportMembersMapping(method.Name,
-                method.GetCustomAttribute<SoapDocumentMethodAttribute>().RequestNamespace, members, true);
+            XmlMembersMapping mapping = new XmlReflectionImporter().ImportMembersMapping(method.Name, call.NamespaceURI, members, true);
             object[] arguments = (object[])XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0].Deserialize(new XmlNodeReader(call));
             
             LoyaltyPointsService service = new LoyaltyPointsService();
